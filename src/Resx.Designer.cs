@@ -25,34 +25,39 @@ namespace AccessLogic.Resources.Localization {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         public static global::System.Resources.ResourceManager ResourceManager {
             get {
-                return null;
+                if (object.ReferenceEquals(resourceMan, null)) {
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("AccessLogic.Resources.Localization.Resx", typeof(Resx).Assembly);
+                    resourceMan = temp;
+                }
+                return resourceMan;
             }
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         public static global::System.Globalization.CultureInfo Culture {
             get {
-                return null;
+                return resourceCulture;
             }
             set {
+                resourceCulture = value;
             }
         }
 
         public static string _0_IsInvalid {
             get {
-                return null;
+                return ResourceManager.GetString("{0}IsInvalid", resourceCulture);
             }
         }
         
         public static string _0_IsRequired {
             get {
-                return null;
+                return ResourceManager.GetString("{0}IsRequired", resourceCulture);
             }
         }
         
         public static string _0_UserCannotBeDeleted {
             get {
-                return null;
+                return ResourceManager.GetString("{0}UserCannotBeDeleted", resourceCulture);
             }
         }
 
