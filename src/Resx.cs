@@ -9,7 +9,7 @@ namespace AccessLogic.Resources.Localization {
             // callers, so every read of the property goes through this call.
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("AntiPassDoor34", resourceCulture);
             }
         }
         
@@ -21,7 +21,7 @@ namespace AccessLogic.Resources.Localization {
             // read is a real call.
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("AntiPassDoor4", resourceCulture);
             }
         }
         
@@ -31,7 +31,7 @@ namespace AccessLogic.Resources.Localization {
         public static string AntiPassDoorReaders {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("AntiPassDoorReaders", resourceCulture);
             }
         }
         
@@ -41,7 +41,7 @@ namespace AccessLogic.Resources.Localization {
         public static string AntiPassDoorReaders12 {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("AntiPassDoorReaders12", resourceCulture);
             }
         }
         
@@ -51,7 +51,7 @@ namespace AccessLogic.Resources.Localization {
         public static string AntiPassDoorReaders122 {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("AntiPassDoorReaders122", resourceCulture);
             }
         }
         
@@ -61,7 +61,7 @@ namespace AccessLogic.Resources.Localization {
         public static string AntiPassDoorReaders123 {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("AntiPassDoorReaders123", resourceCulture);
             }
         }
         
@@ -71,7 +71,7 @@ namespace AccessLogic.Resources.Localization {
         public static string AntiPassDoorReaders1234 {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("AntiPassDoorReaders1234", resourceCulture);
             }
         }
         
@@ -81,7 +81,7 @@ namespace AccessLogic.Resources.Localization {
         public static string AntiPassDoorReaders124 {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("AntiPassDoorReaders124", resourceCulture);
             }
         }
         
@@ -91,7 +91,7 @@ namespace AccessLogic.Resources.Localization {
         public static string AntiPassDoorReaders13 {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("AntiPassDoorReaders13", resourceCulture);
             }
         }
         
@@ -101,7 +101,7 @@ namespace AccessLogic.Resources.Localization {
         public static string AntiPassDoorReaders134 {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("AntiPassDoorReaders134", resourceCulture);
             }
         }
         
@@ -111,7 +111,7 @@ namespace AccessLogic.Resources.Localization {
         public static string AntiPassDoorReaders14 {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("AntiPassDoorReaders14", resourceCulture);
             }
         }
         
@@ -121,7 +121,7 @@ namespace AccessLogic.Resources.Localization {
         public static string AntiPassDoorReaders23 {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("AntiPassDoorReaders23", resourceCulture);
             }
         }
         
@@ -131,7 +131,7 @@ namespace AccessLogic.Resources.Localization {
         public static string AntiPassDoorReaders234 {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("AntiPassDoorReaders234", resourceCulture);
             }
         }
         
@@ -141,7 +141,7 @@ namespace AccessLogic.Resources.Localization {
         public static string AntiPassDoorReaders24 {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("AntiPassDoorReaders24", resourceCulture);
             }
         }
         
@@ -151,7 +151,7 @@ namespace AccessLogic.Resources.Localization {
         public static string AntiPassDoorReaders34 {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("AntiPassDoorReaders34", resourceCulture);
             }
         }
         
@@ -163,7 +163,7 @@ namespace AccessLogic.Resources.Localization {
             get {
                 // AnualAbsences and AnualFaults share one text but are separate members; callers
                 // bind by name, so merging or renaming one changes only the callers of that name.
-                return null;
+                return ResourceManager.GetString("AnualAbsences", resourceCulture);
             }
         }
         
@@ -173,7 +173,7 @@ namespace AccessLogic.Resources.Localization {
         public static string AnualFaults {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("AnualFaults", resourceCulture);
             }
         }
         
@@ -183,7 +183,7 @@ namespace AccessLogic.Resources.Localization {
         public static string AnyOfThem {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("AnyOfThem", resourceCulture);
             }
         }
         
@@ -193,7 +193,7 @@ namespace AccessLogic.Resources.Localization {
         public static string Apagar {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Apagar", resourceCulture);
             }
         }
         
@@ -203,7 +203,7 @@ namespace AccessLogic.Resources.Localization {
         public static string ApertureWithFingerprintFingerprintOnlyMode {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ApertureWithFingerprintFingerprintOnlyMode", resourceCulture);
             }
         }
         
@@ -213,7 +213,7 @@ namespace AccessLogic.Resources.Localization {
         public static string ApertureWithForcedAperturePrinting {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ApertureWithForcedAperturePrinting", resourceCulture);
             }
         }
         
@@ -223,7 +223,7 @@ namespace AccessLogic.Resources.Localization {
         public static string ApertureWithPasswordForForcedOpening {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ApertureWithPasswordForForcedOpening", resourceCulture);
             }
         }
         
@@ -233,7 +233,7 @@ namespace AccessLogic.Resources.Localization {
         public static string AppAddMovsPinStarted {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("AppAddMovsPinStarted", resourceCulture);
             }
         }
         
@@ -243,7 +243,7 @@ namespace AccessLogic.Resources.Localization {
         public static string AppClosedEncryptionFailure {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("AppClosedEncryptionFailure", resourceCulture);
             }
         }
         
@@ -255,7 +255,7 @@ namespace AccessLogic.Resources.Localization {
         public static string AppClosedFailureConfig {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("AppClosedFailureConfig", resourceCulture);
             }
         }
         
@@ -267,7 +267,7 @@ namespace AccessLogic.Resources.Localization {
         public static string AppClosedFailureDatabaseConnection {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("AppClosedFailureDatabaseConnection", resourceCulture);
             }
         }
         
@@ -278,7 +278,7 @@ namespace AccessLogic.Resources.Localization {
         public static string AppClosedLockedLicence {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("AppClosedLockedLicence", resourceCulture);
             }
         }
         
@@ -288,7 +288,7 @@ namespace AccessLogic.Resources.Localization {
         public static string AppClosedLoginWindows {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("AppClosedLoginWindows", resourceCulture);
             }
         }
         
@@ -298,7 +298,7 @@ namespace AccessLogic.Resources.Localization {
         public static string AppClosedPartnerDateExpired {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("AppClosedPartnerDateExpired", resourceCulture);
             }
         }
         
@@ -308,7 +308,7 @@ namespace AccessLogic.Resources.Localization {
         public static string AppClosedWrongLogin {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("AppClosedWrongLogin", resourceCulture);
             }
         }
         
@@ -318,7 +318,7 @@ namespace AccessLogic.Resources.Localization {
         public static string Appearance {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Appearance", resourceCulture);
             }
         }
         
@@ -328,7 +328,7 @@ namespace AccessLogic.Resources.Localization {
         public static string Application {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Application", resourceCulture);
             }
         }
         
@@ -338,7 +338,7 @@ namespace AccessLogic.Resources.Localization {
         public static string ApplicationAccess {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ApplicationAccess", resourceCulture);
             }
         }
         
@@ -348,7 +348,7 @@ namespace AccessLogic.Resources.Localization {
         public static string ApplicationAlreadyRegisteredThankYou {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ApplicationAlreadyRegisteredThankYou", resourceCulture);
             }
         }
         
@@ -358,7 +358,7 @@ namespace AccessLogic.Resources.Localization {
         public static string ApplicationAspects {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ApplicationAspects", resourceCulture);
             }
         }
         
@@ -368,7 +368,7 @@ namespace AccessLogic.Resources.Localization {
         public static string ApplicationDevicesManagement {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ApplicationDevicesManagement", resourceCulture);
             }
         }
         
@@ -378,7 +378,7 @@ namespace AccessLogic.Resources.Localization {
         public static string ApplicationFaultsAutomaticallyApproved {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ApplicationFaultsAutomaticallyApproved", resourceCulture);
             }
         }
         
@@ -388,7 +388,7 @@ namespace AccessLogic.Resources.Localization {
         public static string ApplicationFaultsAutomaticallyApprovedInfo {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ApplicationFaultsAutomaticallyApprovedInfo", resourceCulture);
             }
         }
         
@@ -398,7 +398,7 @@ namespace AccessLogic.Resources.Localization {
         public static string ApplicationGuide {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ApplicationGuide", resourceCulture);
             }
         }
         
@@ -408,7 +408,7 @@ namespace AccessLogic.Resources.Localization {
         public static string ApplicationLogo {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ApplicationLogo", resourceCulture);
             }
         }
         
@@ -418,7 +418,7 @@ namespace AccessLogic.Resources.Localization {
         public static string ApplicationNameStartup {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ApplicationNameStartup", resourceCulture);
             }
         }
         
@@ -428,7 +428,7 @@ namespace AccessLogic.Resources.Localization {
         public static string ApplicationParameters {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ApplicationParameters", resourceCulture);
             }
         }
         
@@ -438,7 +438,7 @@ namespace AccessLogic.Resources.Localization {
         public static string ApplicationWillTerminateBecauseItHasReachedTheAllowedRetryLimit {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ApplicationWillTerminateBecauseItHasReachedTheAllowedRetryLimit", resourceCulture);
             }
         }
         
@@ -450,7 +450,7 @@ namespace AccessLogic.Resources.Localization {
             get {
                 // Apply and Apply1 share one text; each stays a separate member because callers
                 // reference them by name.
-                return null;
+                return ResourceManager.GetString("Apply", resourceCulture);
             }
         }
         
@@ -460,7 +460,7 @@ namespace AccessLogic.Resources.Localization {
         public static string Apply1 {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Apply1", resourceCulture);
             }
         }
         
@@ -470,7 +470,7 @@ namespace AccessLogic.Resources.Localization {
         public static string ApplyMonthlyScale {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ApplyMonthlyScale", resourceCulture);
             }
         }
         
@@ -480,7 +480,7 @@ namespace AccessLogic.Resources.Localization {
         public static string ApplySequentialPlan {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ApplySequentialPlan", resourceCulture);
             }
         }
         
@@ -490,7 +490,7 @@ namespace AccessLogic.Resources.Localization {
         public static string ApplySequentialScaleCiclic {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ApplySequentialScaleCiclic", resourceCulture);
             }
         }
         
@@ -500,7 +500,7 @@ namespace AccessLogic.Resources.Localization {
         public static string ApplySequentialScaleNotCiclic {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ApplySequentialScaleNotCiclic", resourceCulture);
             }
         }
         
@@ -510,7 +510,7 @@ namespace AccessLogic.Resources.Localization {
         public static string ApplySequentialScales {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ApplySequentialScales", resourceCulture);
             }
         }
         
@@ -520,7 +520,7 @@ namespace AccessLogic.Resources.Localization {
         public static string ApplyTheSelectedOperation {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ApplyTheSelectedOperation", resourceCulture);
             }
         }
         
@@ -530,7 +530,7 @@ namespace AccessLogic.Resources.Localization {
         public static string ApplyTheSequentialPlanAccordingToTheOptionsSelected {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ApplyTheSequentialPlanAccordingToTheOptionsSelected", resourceCulture);
             }
         }
         
@@ -540,7 +540,7 @@ namespace AccessLogic.Resources.Localization {
         public static string ApprovalCompletedApprovedF {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ApprovalCompletedApprovedF", resourceCulture);
             }
         }
         
@@ -550,7 +550,7 @@ namespace AccessLogic.Resources.Localization {
         public static string ApprovalCompletedApprovedM {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ApprovalCompletedApprovedM", resourceCulture);
             }
         }
         
@@ -560,7 +560,7 @@ namespace AccessLogic.Resources.Localization {
         public static string ApprovalLevels {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ApprovalLevels", resourceCulture);
             }
         }
         
@@ -570,7 +570,7 @@ namespace AccessLogic.Resources.Localization {
         public static string ApprovalLevelsAbsences {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ApprovalLevelsAbsences", resourceCulture);
             }
         }
         
@@ -580,7 +580,7 @@ namespace AccessLogic.Resources.Localization {
         public static string ApprovalLevelsAbsencesInfo {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ApprovalLevelsAbsencesInfo", resourceCulture);
             }
         }
         
@@ -590,7 +590,7 @@ namespace AccessLogic.Resources.Localization {
         public static string ApprovalLevelsIfNoChange {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ApprovalLevelsIfNoChange", resourceCulture);
             }
         }
         
@@ -600,7 +600,7 @@ namespace AccessLogic.Resources.Localization {
         public static string ApprovalLevelsIfNoChangeInfo {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ApprovalLevelsIfNoChangeInfo", resourceCulture);
             }
         }
         
@@ -610,7 +610,7 @@ namespace AccessLogic.Resources.Localization {
         public static string ApprovalLevelsInfo {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ApprovalLevelsInfo", resourceCulture);
             }
         }
         
@@ -620,7 +620,7 @@ namespace AccessLogic.Resources.Localization {
         public static string ApprovalLevelsMoviments {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ApprovalLevelsMoviments", resourceCulture);
             }
         }
         
@@ -630,7 +630,7 @@ namespace AccessLogic.Resources.Localization {
         public static string ApprovalLevelsMovimentsInfo {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ApprovalLevelsMovimentsInfo", resourceCulture);
             }
         }
         
@@ -640,7 +640,7 @@ namespace AccessLogic.Resources.Localization {
         public static string ApprovalLevelsVacations {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ApprovalLevelsVacations", resourceCulture);
             }
         }
         
@@ -650,7 +650,7 @@ namespace AccessLogic.Resources.Localization {
         public static string ApprovalLevelsVacationsInfo {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ApprovalLevelsVacationsInfo", resourceCulture);
             }
         }
         
@@ -660,7 +660,7 @@ namespace AccessLogic.Resources.Localization {
         public static string ApprovalOlderVacationsRequired {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ApprovalOlderVacationsRequired", resourceCulture);
             }
         }
         
@@ -670,7 +670,7 @@ namespace AccessLogic.Resources.Localization {
         public static string ApprovalOlderVacationsRequiredInfo {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ApprovalOlderVacationsRequiredInfo", resourceCulture);
             }
         }
         
@@ -680,7 +680,7 @@ namespace AccessLogic.Resources.Localization {
         public static string Approvals {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Approvals", resourceCulture);
             }
         }
         
@@ -690,7 +690,7 @@ namespace AccessLogic.Resources.Localization {
         public static string Approve {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Approve", resourceCulture);
             }
         }
         
@@ -700,7 +700,7 @@ namespace AccessLogic.Resources.Localization {
         public static string ApproveAbsences {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ApproveAbsences", resourceCulture);
             }
         }
         
@@ -710,7 +710,7 @@ namespace AccessLogic.Resources.Localization {
         public static string ApproveAbsencesAdministrator {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ApproveAbsencesAdministrator", resourceCulture);
             }
         }
         
@@ -720,7 +720,7 @@ namespace AccessLogic.Resources.Localization {
         public static string ApproveAll {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ApproveAll", resourceCulture);
             }
         }
         
@@ -730,7 +730,7 @@ namespace AccessLogic.Resources.Localization {
         public static string Approved {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Approved", resourceCulture);
             }
         }
         
@@ -743,7 +743,7 @@ namespace AccessLogic.Resources.Localization {
                 // The numbered parts of this property's name (0, 1, 2) follow the employee, date
                 // and type order in its text; reordering the words without renaming the property
                 // would break that match.
-                return null;
+                return ResourceManager.GetString("ApprovedAbsenceForEmployee0WithDate1OfType2", resourceCulture);
             }
         }
         
@@ -753,7 +753,7 @@ namespace AccessLogic.Resources.Localization {
         public static string ApprovedEmployee {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ApprovedEmployee", resourceCulture);
             }
         }
         
@@ -763,7 +763,7 @@ namespace AccessLogic.Resources.Localization {
         public static string ApprovedExchange {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ApprovedExchange", resourceCulture);
             }
         }
         
@@ -773,7 +773,7 @@ namespace AccessLogic.Resources.Localization {
         public static string ApprovedFailed {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ApprovedFailed", resourceCulture);
             }
         }
         
@@ -783,7 +783,7 @@ namespace AccessLogic.Resources.Localization {
         public static string ApprovedForEmployee0HisHer1 {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ApprovedForEmployee0HisHer1", resourceCulture);
             }
         }
         
@@ -793,7 +793,7 @@ namespace AccessLogic.Resources.Localization {
         public static string ApprovedHolidaysForEmployee0WithDate1 {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ApprovedHolidaysForEmployee0WithDate1", resourceCulture);
             }
         }
         
@@ -803,7 +803,7 @@ namespace AccessLogic.Resources.Localization {
         public static string ApprovedMovementForEmployee0WithDate1 {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ApprovedMovementForEmployee0WithDate1", resourceCulture);
             }
         }
         
@@ -813,7 +813,7 @@ namespace AccessLogic.Resources.Localization {
         public static string ApprovedVacation {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ApprovedVacation", resourceCulture);
             }
         }
         
@@ -823,7 +823,7 @@ namespace AccessLogic.Resources.Localization {
         public static string ApprovedVacationsOfTheYear1ForEmployee0 {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ApprovedVacationsOfTheYear1ForEmployee0", resourceCulture);
             }
         }
         
@@ -833,7 +833,7 @@ namespace AccessLogic.Resources.Localization {
         public static string ApproveEmployee {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ApproveEmployee", resourceCulture);
             }
         }
         
@@ -843,7 +843,7 @@ namespace AccessLogic.Resources.Localization {
         public static string ApproveEmployeeChanges {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ApproveEmployeeChanges", resourceCulture);
             }
         }
         
@@ -853,7 +853,7 @@ namespace AccessLogic.Resources.Localization {
         public static string ApproveEmployees {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ApproveEmployees", resourceCulture);
             }
         }
         
@@ -863,7 +863,7 @@ namespace AccessLogic.Resources.Localization {
         public static string ApproveEmployeesChanged {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ApproveEmployeesChanged", resourceCulture);
             }
         }
         
@@ -873,7 +873,7 @@ namespace AccessLogic.Resources.Localization {
         public static string ApproveHalfDayVacation {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ApproveHalfDayVacation", resourceCulture);
             }
         }
         
@@ -883,7 +883,7 @@ namespace AccessLogic.Resources.Localization {
         public static string ApproveManualMovements {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ApproveManualMovements", resourceCulture);
             }
         }
         
@@ -893,7 +893,7 @@ namespace AccessLogic.Resources.Localization {
         public static string ApproveMovements {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ApproveMovements", resourceCulture);
             }
         }
         
@@ -903,7 +903,7 @@ namespace AccessLogic.Resources.Localization {
         public static string ApproveMovementsAdministrator {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ApproveMovementsAdministrator", resourceCulture);
             }
         }
         
@@ -913,7 +913,7 @@ namespace AccessLogic.Resources.Localization {
         public static string ApproveOlderVacations {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ApproveOlderVacations", resourceCulture);
             }
         }
         
@@ -923,7 +923,7 @@ namespace AccessLogic.Resources.Localization {
         public static string ApprovePackageHours {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ApprovePackageHours", resourceCulture);
             }
         }
         
@@ -933,7 +933,7 @@ namespace AccessLogic.Resources.Localization {
         public static string ApprovePackageHoursAutomatically {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ApprovePackageHoursAutomatically", resourceCulture);
             }
         }
         
@@ -943,7 +943,7 @@ namespace AccessLogic.Resources.Localization {
         public static string ApprovePackageHoursAutomaticallyInfo {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ApprovePackageHoursAutomaticallyInfo", resourceCulture);
             }
         }
         
@@ -953,7 +953,7 @@ namespace AccessLogic.Resources.Localization {
         public static string ApproveSelected {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ApproveSelected", resourceCulture);
             }
         }
         
@@ -963,7 +963,7 @@ namespace AccessLogic.Resources.Localization {
         public static string ApproveTime {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ApproveTime", resourceCulture);
             }
         }
         
@@ -973,7 +973,7 @@ namespace AccessLogic.Resources.Localization {
         public static string ApproveVacation {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ApproveVacation", resourceCulture);
             }
         }
         
@@ -983,7 +983,7 @@ namespace AccessLogic.Resources.Localization {
         public static string ApproveVacationsAdministrator {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("ApproveVacationsAdministrator", resourceCulture);
             }
         }
         
@@ -993,7 +993,7 @@ namespace AccessLogic.Resources.Localization {
         public static string AppSearchEditDevicesStarted {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("AppSearchEditDevicesStarted", resourceCulture);
             }
         }
         
@@ -1005,7 +1005,7 @@ namespace AccessLogic.Resources.Localization {
             get {
                 // April and April3 share one text; keep both members, since removing either breaks
                 // the callers that use that name.
-                return null;
+                return ResourceManager.GetString("April", resourceCulture);
             }
         }
         
@@ -1015,7 +1015,7 @@ namespace AccessLogic.Resources.Localization {
         public static string April3 {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("April3", resourceCulture);
             }
         }
         
@@ -1025,7 +1025,7 @@ namespace AccessLogic.Resources.Localization {
         public static string AProblemOccurredWhenPerformingTheReset {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("AProblemOccurredWhenPerformingTheReset", resourceCulture);
             }
         }
         
@@ -1035,7 +1035,7 @@ namespace AccessLogic.Resources.Localization {
         public static string AProblemOccurredWhileGeneratingTheLicenseFile {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("AProblemOccurredWhileGeneratingTheLicenseFile", resourceCulture);
             }
         }
         
@@ -1045,7 +1045,7 @@ namespace AccessLogic.Resources.Localization {
         public static string AProblemOccurredWhileLoadingTheLogWindowOfFingerprints {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("AProblemOccurredWhileLoadingTheLogWindowOfFingerprints", resourceCulture);
             }
         }
         
@@ -1055,7 +1055,7 @@ namespace AccessLogic.Resources.Localization {
         public static string AprovedRejected {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("AprovedRejected", resourceCulture);
             }
         }
         
@@ -1065,7 +1065,7 @@ namespace AccessLogic.Resources.Localization {
         public static string Aptitude {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Aptitude", resourceCulture);
             }
         }
         
@@ -1075,7 +1075,7 @@ namespace AccessLogic.Resources.Localization {
         public static string AptitudeExam {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("AptitudeExam", resourceCulture);
             }
         }
         
@@ -1085,7 +1085,7 @@ namespace AccessLogic.Resources.Localization {
         public static string AptitudeExams {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("AptitudeExams", resourceCulture);
             }
         }
         
@@ -1095,7 +1095,7 @@ namespace AccessLogic.Resources.Localization {
         public static string Area {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Area", resourceCulture);
             }
         }
         
@@ -1105,7 +1105,7 @@ namespace AccessLogic.Resources.Localization {
         public static string AreFromPreviousYear {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("AreFromPreviousYear", resourceCulture);
             }
         }
         
@@ -1115,7 +1115,7 @@ namespace AccessLogic.Resources.Localization {
         public static string AreYouSure {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("AreYouSure", resourceCulture);
             }
         }
         
@@ -1125,7 +1125,7 @@ namespace AccessLogic.Resources.Localization {
         public static string AreYouSureCopyScaleOfPreviousMonth {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("AreYouSureCopyScaleOfPreviousMonth", resourceCulture);
             }
         }
         
@@ -1137,7 +1137,7 @@ namespace AccessLogic.Resources.Localization {
         public static string AreYouSureDeleteAllTaskFromDevice {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("AreYouSureDeleteAllTaskFromDevice", resourceCulture);
             }
         }
         
@@ -1147,7 +1147,7 @@ namespace AccessLogic.Resources.Localization {
         public static string AreYouSureDeleteReasons {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("AreYouSureDeleteReasons", resourceCulture);
             }
         }
         
@@ -1157,7 +1157,7 @@ namespace AccessLogic.Resources.Localization {
         public static string AreYouSureDeleteSelectedProductions {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("AreYouSureDeleteSelectedProductions", resourceCulture);
             }
         }
         
@@ -1171,7 +1171,7 @@ namespace AccessLogic.Resources.Localization {
         public static string AreYouSureDeleteService {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("AreYouSureDeleteService", resourceCulture);
             }
         }
         
@@ -1181,7 +1181,7 @@ namespace AccessLogic.Resources.Localization {
         public static string AreYouSureThatYouWantToChangeTheSelectedSchedule {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("AreYouSureThatYouWantToChangeTheSelectedSchedule", resourceCulture);
             }
         }
         
@@ -1194,7 +1194,7 @@ namespace AccessLogic.Resources.Localization {
                 // AreYouSureThatYouWantToDeleteThe and AreYouSureYouWantToDeleteThe carry
                 // near-identical texts with one {0} slot each, yet are distinct members, so
                 // editing one text leaves the other unchanged.
-                return null;
+                return ResourceManager.GetString("AreYouSureThatYouWantToDeleteThe", resourceCulture);
             }
         }
         
@@ -1204,7 +1204,7 @@ namespace AccessLogic.Resources.Localization {
         public static string AreYouSureToDelete0 {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("AreYouSureToDelete0", resourceCulture);
             }
         }
         
@@ -1214,7 +1214,7 @@ namespace AccessLogic.Resources.Localization {
         public static string AreYouSureToDelete0ItHasSubNodes {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("AreYouSureToDelete0ItHasSubNodes", resourceCulture);
             }
         }
         
@@ -1224,7 +1224,7 @@ namespace AccessLogic.Resources.Localization {
         public static string AreYouSureYouWantToBlockAccessToSelectedClients {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("AreYouSureYouWantToBlockAccessToSelectedClients", resourceCulture);
             }
         }
         
@@ -1234,7 +1234,7 @@ namespace AccessLogic.Resources.Localization {
         public static string AreYouSureYouWantToBlockAccessToSelectedVisitors {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("AreYouSureYouWantToBlockAccessToSelectedVisitors", resourceCulture);
             }
         }
         
@@ -1244,7 +1244,7 @@ namespace AccessLogic.Resources.Localization {
         public static string AreYouSureYouWantToCancel {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("AreYouSureYouWantToCancel", resourceCulture);
             }
         }
         
@@ -1254,7 +1254,7 @@ namespace AccessLogic.Resources.Localization {
         public static string AreYouSureYouWantToCancelTheChangeEmployee {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("AreYouSureYouWantToCancelTheChangeEmployee", resourceCulture);
             }
         }
         
@@ -1264,7 +1264,7 @@ namespace AccessLogic.Resources.Localization {
         public static string AreYouSureYouWantToCancelTheChangeVisitor {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("AreYouSureYouWantToCancelTheChangeVisitor", resourceCulture);
             }
         }
         
@@ -1274,7 +1274,7 @@ namespace AccessLogic.Resources.Localization {
         public static string AreYouSureYouWantToCancelTheInsertionOfADailyPlan {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("AreYouSureYouWantToCancelTheInsertionOfADailyPlan", resourceCulture);
             }
         }
         
@@ -1284,7 +1284,7 @@ namespace AccessLogic.Resources.Localization {
         public static string AreYouSureYouWantToCancelUsersChanges {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("AreYouSureYouWantToCancelUsersChanges", resourceCulture);
             }
         }
         
@@ -1294,7 +1294,7 @@ namespace AccessLogic.Resources.Localization {
         public static string AreYouSureYouWantToChangeTheScaleSequential {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("AreYouSureYouWantToChangeTheScaleSequential", resourceCulture);
             }
         }
         
@@ -1304,7 +1304,7 @@ namespace AccessLogic.Resources.Localization {
         public static string AreYouSureYouWantToChangeTheScheme {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("AreYouSureYouWantToChangeTheScheme", resourceCulture);
             }
         }
         
@@ -1314,7 +1314,7 @@ namespace AccessLogic.Resources.Localization {
         public static string AreYouSureYouWantToCleanAllEmployeesEveryDay {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("AreYouSureYouWantToCleanAllEmployeesEveryDay", resourceCulture);
             }
         }
         
@@ -1324,7 +1324,7 @@ namespace AccessLogic.Resources.Localization {
         public static string AreYouSureYouWantToClearAllPackageHoursRegistrations {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("AreYouSureYouWantToClearAllPackageHoursRegistrations", resourceCulture);
             }
         }
         
@@ -1334,7 +1334,7 @@ namespace AccessLogic.Resources.Localization {
         public static string AreYouSureYouWantToCloseAllOpenWindows {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("AreYouSureYouWantToCloseAllOpenWindows", resourceCulture);
             }
         }
         
@@ -1344,7 +1344,7 @@ namespace AccessLogic.Resources.Localization {
         public static string AreYouSureYouWantToCloseTheWindow {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("AreYouSureYouWantToCloseTheWindow", resourceCulture);
             }
         }
         
@@ -1354,7 +1354,7 @@ namespace AccessLogic.Resources.Localization {
         public static string AreYouSureYouWantToDeleteSelectedDocument {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("AreYouSureYouWantToDeleteSelectedDocument", resourceCulture);
             }
         }
         
@@ -1364,7 +1364,7 @@ namespace AccessLogic.Resources.Localization {
         public static string AreYouSureYouWantToDeleteSelectedHoliday {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("AreYouSureYouWantToDeleteSelectedHoliday", resourceCulture);
             }
         }
         
@@ -1374,7 +1374,7 @@ namespace AccessLogic.Resources.Localization {
         public static string AreYouSureYouWantToDeleteThe {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("AreYouSureYouWantToDeleteThe", resourceCulture);
             }
         }
         
@@ -1384,7 +1384,7 @@ namespace AccessLogic.Resources.Localization {
         public static string AreYouSureYouWantToDeleteTheEmployeeSQrCode {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("AreYouSureYouWantToDeleteTheEmployeeSQrCode", resourceCulture);
             }
         }
         
@@ -1394,7 +1394,7 @@ namespace AccessLogic.Resources.Localization {
         public static string AreYouSureYouWantToDeleteTheExistingMovementsInTheTerminal {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("AreYouSureYouWantToDeleteTheExistingMovementsInTheTerminal", resourceCulture);
             }
         }
         
@@ -1404,7 +1404,7 @@ namespace AccessLogic.Resources.Localization {
         public static string AreYouSureYouWantToDeleteTheJustificationFile {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("AreYouSureYouWantToDeleteTheJustificationFile", resourceCulture);
             }
         }
         
@@ -1414,7 +1414,7 @@ namespace AccessLogic.Resources.Localization {
         public static string AreYouSureYouWantToDeleteTheReservation {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("AreYouSureYouWantToDeleteTheReservation", resourceCulture);
             }
         }
         
@@ -1424,7 +1424,7 @@ namespace AccessLogic.Resources.Localization {
         public static string AreYouSureYouWantToDeleteTheRoom {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("AreYouSureYouWantToDeleteTheRoom", resourceCulture);
             }
         }
         
@@ -1434,7 +1434,7 @@ namespace AccessLogic.Resources.Localization {
         public static string AreYouSureYouWantToDeleteTheSelectedActivation {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("AreYouSureYouWantToDeleteTheSelectedActivation", resourceCulture);
             }
         }
         
@@ -1444,7 +1444,7 @@ namespace AccessLogic.Resources.Localization {
         public static string AreYouSureYouWantToDeleteTheSelectedAutoMovement {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("AreYouSureYouWantToDeleteTheSelectedAutoMovement", resourceCulture);
             }
         }
         
@@ -1454,7 +1454,7 @@ namespace AccessLogic.Resources.Localization {
         public static string AreYouSureYouWantToDeleteTheSelectedCareer {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("AreYouSureYouWantToDeleteTheSelectedCareer", resourceCulture);
             }
         }
     }
