@@ -13,6 +13,7 @@ namespace AccessLogic.Tests {
             Assert.Equal("Tem a certeza de que pretende apagar o serviço do dispositivo e desactivar o item da lista de dispositivos?\n\nEsta acção não pode ser revertida.\n\nDeseja continuar?", Resx.AreYouSureDeleteService);
             Assert.Equal("A porta tem de ser um número", Resx.ThePortHasToBeANumber);
             Assert.Equal("Nome é obrigatório", string.Format(Resx._0_IsRequired, "Nome"));
+            Assert.Equal("O utilizador Ana foi sincronizado com o terminal T1", string.Format(Resx.TheUser0WasSynchronizedWithTheTerminal1, "Ana", "T1"));
         }
 
         [Fact]
